@@ -180,6 +180,9 @@ namespace Com.Lanveren.Industry {
 		}
 
 		static Delegate cb_sendCommand_arrayB;
+		/// <summary>
+		/// Sends raw bytes (byte[]) with no typed command wrapper.
+		/// </summary>
 		static IntPtr id_sendCommand_arrayB;
 #pragma warning disable 0169
 		static Delegate GetSendCommand_arrayBHandler ()
@@ -296,6 +299,10 @@ namespace Com.Lanveren.Industry {
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBarCodeCheckStatus", "(II)I"), __args);
 		}
 
+		/// <summary>
+		/// Takes three ints (_III), whereas the separate max and min setters below take two ints
+		/// each.
+		/// </summary>
 		static Delegate cb_setBarCodeLength_III;
 		static IntPtr id_setBarCodeLength_III;
 #pragma warning disable 0169

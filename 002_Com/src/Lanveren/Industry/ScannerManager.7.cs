@@ -5,8 +5,6 @@ using Java.Interop;
 
 namespace Com.Lanveren.Industry
 {
-    // Metadata.xml XPath class reference: path="/api/package[@name='com.lanveren.industry']/class[@name='ScannerManager']"
-    [global::Android.Runtime.Register("com/lanveren/industry/ScannerManager", DoNotGenerateAcw = true)]
     public partial class ScannerManager : global::Java.Lang.Object
     {
         // Metadata.xml XPath method reference: path="/api/package[@name='com.lanveren.industry']/class[@name='ScannerManager']/method[@name='stopKeyHoldScan' and count(parameter)=0]"

@@ -11,6 +11,21 @@ namespace Com.Lanveren.Industry {
 		/// type resolve the ScannerManager Java class and not the base Java.Lang.Object class.
 		/// </summary>
 		internal static new IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/lanveren/industry/ScannerManager", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ScannerManager); }
+		}
+
+		protected ScannerManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		/// <summary>
 		/// Each Register attribute ties a C# constant to the Java field of the same name. Only the
@@ -88,6 +103,16 @@ namespace Com.Lanveren.Industry {
 		/// be overridden from managed code.
 		/// </summary>
 		static IntPtr id_getInstance;
+
+		public static unsafe global::Com.Lanveren.Industry.ScannerManager Instance {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanveren.industry']/class[@name='ScannerManager']/method[@name='getInstance' and count(parameter)=0]"
+			[Register ("getInstance", "()Lcom/lanveren/industry/ScannerManager;", "")]
+			get {
+				if (id_getInstance == IntPtr.Zero)
+					id_getInstance = JNIEnv.GetStaticMethodID (class_ref, "getInstance", "()Lcom/lanveren/industry/ScannerManager;");
+				return global::Java.Lang.Object.GetObject<global::Com.Lanveren.Industry.ScannerManager> (JNIEnv.CallStaticObjectMethod (class_ref, id_getInstance), JniHandleOwnership.TransferLocalRef);
+			}
+		}
 		static Delegate cb_isContinuousShootState;
 		static IntPtr id_isContinuousShootState;
 		static Delegate cb_isInKeyShoot;
@@ -180,48 +205,28 @@ namespace Com.Lanveren.Industry {
 		static IntPtr id_getScanPrefix;
 		static IntPtr id_setScanPrefix_Ljava_lang_String_;
 		static Delegate cb_getScanPrefixEnable;
-		static Delegate cb_setScanPrefixEnable_Z;
 		static IntPtr id_getScanPrefixEnable;
 		static IntPtr id_setScanPrefixEnable_Z;
-		static Delegate cb_getScanSceneMode;
-		static Delegate cb_setScanSceneMode_I;
 		static IntPtr id_getScanSceneMode;
 		static IntPtr id_setScanSceneMode_I;
-		static Delegate cb_getScanSettings;
 		static IntPtr id_getScanSettings;
-		static Delegate cb_getScanShowType;
-		static Delegate cb_setScanShowType_Z;
 		static IntPtr id_getScanShowType;
 		static IntPtr id_setScanShowType_Z;
-		static Delegate cb_isScanSoundSupported;
-		static Delegate cb_setScanSoundSupported_Z;
 		static IntPtr id_isScanSoundSupported;
 		static IntPtr id_setScanSoundSupported_Z;
-		static Delegate cb_getScanSuffix;
-		static Delegate cb_setScanSuffix_Ljava_lang_String_;
 		static IntPtr id_getScanSuffix;
 		static IntPtr id_setScanSuffix_Ljava_lang_String_;
-		static Delegate cb_getScanSuffixEnable;
-		static Delegate cb_setScanSuffixEnable_Z;
 		static IntPtr id_getScanSuffixEnable;
 		static IntPtr id_setScanSuffixEnable_Z;
-		static Delegate cb_getScanTimeInterval;
 		/// <summary>
 		/// The interval and the timeout (below) are passed to Java as long values (_J).
 		/// </summary>
-		static Delegate cb_setScanTimeInterval_J;
 		static IntPtr id_getScanTimeInterval;
 		static IntPtr id_setScanTimeInterval_J;
-		static Delegate cb_getScanTimeout;
-		static Delegate cb_setScanTimeout_J;
 		static IntPtr id_getScanTimeout;
 		static IntPtr id_setScanTimeout_J;
-		static Delegate cb_isScanVibrateSupported;
-		static Delegate cb_setScanVibrateSupported_Z;
 		static IntPtr id_isScanVibrateSupported;
 		static IntPtr id_setScanVibrateSupported_Z;
-		static Delegate cb_getScanerCopyEnable;
-		static Delegate cb_setScanerCopyEnable_Z;
 		static IntPtr id_getScanerCopyEnable;
 		static IntPtr id_setScanerCopyEnable_Z;
 		static Delegate cb_getScannerEnable;
@@ -567,13 +572,6 @@ namespace Com.Lanveren.Industry {
 		static Delegate cb_removeScannerStatusListener_Lcom_lanveren_industry_ScannerManager_IScannerStatusListener_;
 		static IntPtr id_removeScannerStatusListener_Lcom_lanveren_industry_ScannerManager_IScannerStatusListener_;
 		static Delegate cb_removeScannerStatusListenerEx_Lcom_lanveren_industry_ScannerManager_IScannerStatusListenerEx_;
-		static IntPtr id_removeScannerStatusListenerEx_Lcom_lanveren_industry_ScannerManager_IScannerStatusListenerEx_;
-		static Delegate cb_resetFactory;
-		static IntPtr id_resetFactory;
-		static Delegate cb_restoreDefaultSettings_I;
-		static IntPtr id_restoreDefaultSettings_I;
-		static Delegate cb_restoreSymbologys;
-		static IntPtr id_restoreSymbologys;
 
 		/// <summary>
 		/// Result codes start at 257, so ReturnSuccess is 257 and not 0. A check of the form
@@ -616,44 +614,6 @@ namespace Com.Lanveren.Industry {
 		/// </summary>
 		[Register ("SCAN_DATA")]
 		public const string ScanData = "android.intent.extra.SCAN_DATA";
-		static Delegate cb_scannerEnable_Z;
-		static IntPtr id_scannerEnable_Z;
-		static Delegate cb_sendCommand_arrayB;
-		/// <summary>
-		/// Sends raw bytes (byte[]) with no typed command wrapper.
-		/// </summary>
-		static IntPtr id_sendCommand_arrayB;
-		static Delegate cb_setBarCodeAddendaStatus_IIZ;
-		static IntPtr id_setBarCodeAddendaStatus_IIZ;
-		static Delegate cb_setBarCodeCheckStatus_II;
-		static IntPtr id_setBarCodeCheckStatus_II;
-		/// <summary>
-		/// Takes three ints (_III), whereas the separate max and min setters below take two ints
-		/// each.
-		/// </summary>
-		static Delegate cb_setBarCodeLength_III;
-		static IntPtr id_setBarCodeLength_III;
-		static Delegate cb_setBarCodeMessageMaxLength_II;
-		static IntPtr id_setBarCodeMessageMaxLength_II;
-		static Delegate cb_setBarCodeMessageMinLength_II;
-		static IntPtr id_setBarCodeMessageMinLength_II;
-		static Delegate cb_setBarCodeTransmitStatus_II;
-		static IntPtr id_setBarCodeTransmitStatus_II;
-		static Delegate cb_setCodeParam_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-		static IntPtr id_setCodeParam_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-		/// <summary>
-		/// The setter name is bound as spelled in Java, so it is looked up under that exact name,
-		/// which differs from the getter's name.
-		/// </summary>
-		static Delegate cb_setCutLegnht_I;
-		static IntPtr id_setCutLegnht_I;
-		static Delegate cb_setDataTransferType_I;
-		static IntPtr id_setDataTransferType_I;
-		static Delegate cb_setFlashLevel_I;
-		static IntPtr id_setFlashLevel_I;
-		static Delegate cb_setFlashLightOn_Z;
-		static IntPtr id_setFlashLightOn_Z;
-		static Delegate cb_setFullAsciiEnable_IZ;
 		static IntPtr id_setFullAsciiEnable_IZ;
 		static Delegate cb_setKeyShootTimeout_I;
 		static IntPtr id_setKeyShootTimeout_I;
