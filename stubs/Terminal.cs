@@ -102,9 +102,12 @@ namespace Com.Lanveren.Terminal {
 
 		protected override void Dispose (bool disposing)
 		{
-			Context.Bus.Unregister (this);
-			lock (gate)
+			lock (gate) {
+				if (current != this)
+					return;
 				current = null;
+			}
+			Context.Bus.Unregister (this);
 		}
 	}
 

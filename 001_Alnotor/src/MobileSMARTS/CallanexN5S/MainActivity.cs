@@ -7,6 +7,7 @@ namespace MobileSMARTS.CallanexN5S
     /// <summary>
     /// Host activity that only calls the base OnCreate; the static Context is never assigned here.
     /// </summary>
+    [Android.App.Activity(MainLauncher = true)]
     public class MainActivity : AppCompatActivity
     {
         public static Context Context;
