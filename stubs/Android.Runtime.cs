@@ -51,9 +51,7 @@ namespace Android.Runtime {
 		public JValue (IntPtr value) : this () { l = value; }
 		public JValue (IJavaObject value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
 
-		internal bool Z => z;
 		internal int I => i;
-		internal long J => j;
 		internal IntPtr L => l;
 	}
 

@@ -78,6 +78,12 @@ namespace Android.Content {
 		public int GetIntExtra (string name, int defaultValue) => extras.TryGetValue (name, out var value) && value is int i ? i : defaultValue;
 	}
 
+	public class ContentResolver : Java.Lang.Object {
+		ContentResolver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
 	public class IntentFilter : Java.Lang.Object {
 		internal readonly List<string> Actions = new List<string> ();
 
@@ -125,20 +131,6 @@ namespace Android.OS {
 	}
 }
 
-namespace Android.Content {
-
-	public class ContentResolver : Java.Lang.Object {
-		ContentResolver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-	}
-}
-
-namespace Android.Content.PM {
-	static class Namespace {
-	}
-}
-
 namespace Android.Views {
 
 	public class KeyEvent : Java.Lang.Object {
@@ -151,26 +143,6 @@ namespace Android.Views {
 namespace Android.Net {
 
 	public abstract class Uri : Java.Lang.Object {
-	}
-}
-
-namespace Android.Graphics {
-	static class Namespace {
-	}
-}
-
-namespace Java.Util {
-	static class Namespace {
-	}
-}
-
-namespace Java.Nio {
-	static class Namespace {
-	}
-}
-
-namespace Java.Lang.Reflect {
-	static class Namespace {
 	}
 }
 
@@ -236,5 +208,32 @@ namespace Android.App {
 namespace AndroidX.AppCompat.App {
 
 	public class AppCompatActivity : Android.App.Activity {
+	}
+}
+
+// Namespaces that the binding's files name in using directives, though they use none of their
+// types: each needs a type to exist.
+namespace Android.Content.PM {
+	static class Namespace {
+	}
+}
+
+namespace Android.Graphics {
+	static class Namespace {
+	}
+}
+
+namespace Java.Util {
+	static class Namespace {
+	}
+}
+
+namespace Java.Nio {
+	static class Namespace {
+	}
+}
+
+namespace Java.Lang.Reflect {
+	static class Namespace {
 	}
 }

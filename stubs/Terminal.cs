@@ -18,7 +18,7 @@ namespace Com.Lanveren.Terminal {
 		static readonly object gate = new object ();
 		static ScanEngine current;
 
-		readonly Dictionary<string, int> switches = new Dictionary<string, int> ();
+		readonly Dictionary<string, int> scanConfig = new Dictionary<string, int> ();
 		readonly Dictionary<string, Dictionary<string, string>> symbologies = new Dictionary<string, Dictionary<string, string>> ();
 
 		public ScanEngine ()
@@ -40,16 +40,16 @@ namespace Com.Lanveren.Terminal {
 		}
 
 		/// <summary>EXTRA_SCAN_POWER: 1 powers the scanner.</summary>
-		public bool IsPowered => Switch ("EXTRA_SCAN_POWER") == 1;
+		public bool IsPowered => ScanConfig ("EXTRA_SCAN_POWER") == 1;
 
 		/// <summary>EXTRA_SCAN_MODE: how the engine hands results on.</summary>
-		public int OutputMode => Switch ("EXTRA_SCAN_MODE");
+		public int OutputMode => ScanConfig ("EXTRA_SCAN_MODE");
 
 		/// <summary>The mode last set through ScannerManager.setScanMode, 0 before.</summary>
 		public int ScanMode { get; internal set; }
 
-		/// <summary>A trigger mode extra (TRIGGER_MODE_MAIN, _LEFT, _RIGHT, _BLACK); 0 until set.</summary>
-		public int Switch (string extra) => switches.TryGetValue (extra, out var value) ? value : 0;
+		/// <summary>An ACTION_BAR_SCANCFG extra (such as TRIGGER_MODE_MAIN) as last set; 0 until set.</summary>
+		public int ScanConfig (string extra) => scanConfig.TryGetValue (extra, out var value) ? value : 0;
 
 		/// <summary>A symbology's property as ACTION_BARCODE_CFG last set it; null when never set.</summary>
 		public string Property (string codeId, string property)
@@ -58,9 +58,9 @@ namespace Com.Lanveren.Terminal {
 		public override void OnReceive (Context context, Intent intent)
 		{
 			if (intent.Action == "ACTION_BAR_SCANCFG") {
-				foreach (var extra in new [] { "EXTRA_SCAN_POWER", "TRIGGER_MODE_MAIN", "TRIGGER_MODE_LEFT", "TRIGGER_MODE_RIGHT", "TRIGGER_MODE_BLACK", "EXTRA_SCAN_MODE" })
-					if (intent.extras.TryGetValue (extra, out var value) && value is int number)
-						switches [extra] = number;
+				foreach (var extra in intent.extras)
+					if (extra.Value is int number)
+						scanConfig [extra.Key] = number;
 				return;
 			}
 			var codeId = intent.GetStringExtra ("CODE_ID");

@@ -4,7 +4,6 @@ using Xunit;
 
 namespace Tests
 {
-    [Collection("terminal")]
     public class BindingTests
     {
         [Fact]

@@ -19,10 +19,12 @@ namespace Tests
     /// </summary>
     sealed class Plugin : IDisposable
     {
-        public static readonly string Storage = Path.Combine(Path.GetTempPath(), "n5s-tests-" + Environment.ProcessId);
+        public static readonly string Storage = Path.Combine(Path.GetTempPath(), "n5s-tests");
 
         static Plugin()
         {
+            if (Directory.Exists(Storage))
+                Directory.Delete(Storage, true);
             Environment.SetEnvironmentVariable("EXTERNAL_STORAGE", Storage);
         }
 

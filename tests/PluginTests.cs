@@ -78,11 +78,11 @@ namespace Tests
 
             plugin.Scanner.TurnOn();
             Assert.True(plugin.Scanner.IsTurnedOn);
-            Assert.All(triggers, extra => Assert.Equal(1, plugin.Terminal.Switch(extra)));
+            Assert.All(triggers, extra => Assert.Equal(1, plugin.Terminal.ScanConfig(extra)));
 
             plugin.Scanner.TurnOff();
             Assert.False(plugin.Scanner.IsTurnedOn);
-            Assert.All(triggers, extra => Assert.Equal(0, plugin.Terminal.Switch(extra)));
+            Assert.All(triggers, extra => Assert.Equal(0, plugin.Terminal.ScanConfig(extra)));
         }
 
         [Fact]

@@ -113,6 +113,7 @@ namespace Com.Lanveren.Industry {
 				return global::Java.Lang.Object.GetObject<global::Com.Lanveren.Industry.ScannerManager> (JNIEnv.CallStaticObjectMethod (class_ref, id_getInstance), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
 		static Delegate cb_isContinuousShootState;
 		static IntPtr id_isContinuousShootState;
 		static Delegate cb_isInKeyShoot;
