@@ -17,10 +17,9 @@ namespace Android.Runtime {
 			Name = name;
 		}
 
-		public JavaClass Method (string name, string signature, bool isStatic, Func<object, JValue[], JValue> body)
+		public void Method (string name, string signature, bool isStatic, Func<object, JValue[], JValue> body)
 		{
 			Methods [name + signature] = new JavaMethod (this, name + signature, isStatic, body);
-			return this;
 		}
 	}
 
