@@ -105,6 +105,10 @@ namespace Tests
             Assert.Equal("0", terminal.Property("EAN13", "Enable"));
             plugin.Scanner.TurnOn();
             Assert.False(terminal.Read("EAN13", "4601234567890"));
+
+            plugin.Scanner.EnableBarcodeType(BarcodeType.MicroPdf417, true);
+            plugin.Scanner.EnableBarcodeType(BarcodeType.Pdf417, false);
+            Assert.All(CodeIds, code => Assert.Equal(code.Contains("PDF") ? "1" : "0", terminal.Property(code, "Enable")));
         }
 
         [Fact]

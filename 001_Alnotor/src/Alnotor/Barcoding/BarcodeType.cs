@@ -19,6 +19,7 @@ namespace Alnotor.Barcoding
         MSIPlessey,
         UpcA,
         UpcE,
+        Pdf417,
         MicroPdf417,
         QRCode,
         Aztec,

@@ -95,9 +95,10 @@ namespace Alnotor.Warehouse.Compact.CallanexN5S
 
             if (receiver != null)
             {
-                // The receiver is registered only when Initialize succeeds; unregistering a
-                // receiver that was never registered throws.
+                // The field is set only while the receiver is registered; unregistering a
+                // receiver that is not registered throws.
                 context.UnregisterReceiver(receiver);
+                receiver = null;
             }
             base.Dispose(disposing);
         }
@@ -200,8 +201,8 @@ namespace Alnotor.Warehouse.Compact.CallanexN5S
             {"MSIPLSY", BarcodeType.MSIPlessey},
             {"UPCA" , BarcodeType.UpcA},
             {"UPCE" , BarcodeType.UpcE},
-            {"PDF417" , BarcodeType.MicroPdf417},
-            {"MMICROPDF", BarcodeType.OtherBarcodeType},
+            {"PDF417" , BarcodeType.Pdf417},
+            {"MMICROPDF", BarcodeType.MicroPdf417},
             {"QR",BarcodeType.QRCode },
             {"AZTEC",BarcodeType.Aztec},
             {"DM",BarcodeType.DataMatrix  }
@@ -285,6 +286,7 @@ namespace Alnotor.Warehouse.Compact.CallanexN5S
             }
             catch (Exception ex)
             {
+                receiver = null;
                 Log.Write(LR.GetLog($"N5S сканнер. Не удалось зарегистрировать ресивер"), ex, Log.LogType.Error);
             }
         }
