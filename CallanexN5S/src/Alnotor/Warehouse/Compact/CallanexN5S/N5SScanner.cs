@@ -17,7 +17,7 @@ namespace Alnotor.Warehouse.Compact.CallanexN5S
         /// </summary>
         private const int DECODER_TIMEOUT = 2500;
 
-        private ScanReciever receiver;
+        private ScanReceiver receiver;
 
         private ScannerManager manager;
 
@@ -277,7 +277,7 @@ namespace Alnotor.Warehouse.Compact.CallanexN5S
         {
             try
             {
-                receiver = new ScanReciever(this);
+                receiver = new ScanReceiver(this);
                 IntentFilter filter = new IntentFilter("selteren.action.SCANNER_RESULT");
                 context.RegisterReceiver(receiver, filter);
                 // Gives the registration time to take effect before Initialize returns.
@@ -310,11 +310,11 @@ namespace Alnotor.Warehouse.Compact.CallanexN5S
         /// <summary>
         /// Handles scan results and passes them on to OnScan.
         /// </summary>
-        private class ScanReciever : BroadcastReceiver
+        private class ScanReceiver : BroadcastReceiver
         {
             private N5sScanner _scanner;
 
-            public ScanReciever(N5sScanner scanner)
+            public ScanReceiver(N5sScanner scanner)
             {
                 _scanner = scanner;
             }
@@ -325,19 +325,19 @@ namespace Alnotor.Warehouse.Compact.CallanexN5S
                 // again for the next scan.
                 _scanner.TurnOff();
                 string barcode = intent.GetStringExtra("SCAN_BARCODE1");
-                // This holds the type code, not the length; -1 or 0 gives the unknown type.
-                int barcodeLen = intent.GetIntExtra("SCAN_BARCODE_TYPE", -1);
-                string error = intent.GetStringExtra("SCAN_STATE");
+                // -1 or 0 gives the unknown type.
+                int typeCode = intent.GetIntExtra("SCAN_BARCODE_TYPE", -1);
+                string state = intent.GetStringExtra("SCAN_STATE");
                 // Any state other than "ok", including a missing one, only logs an error and drops
                 // the barcode.
-                if ("ok".Equals(error))
+                if ("ok".Equals(state))
                 {
-                    BarcodeType type = (barcodeLen > 0) ? Barcode2BarcodeType(barcodeLen) : (BarcodeType)(-1);
+                    BarcodeType type = (typeCode > 0) ? Barcode2BarcodeType(typeCode) : (BarcodeType)(-1);
                     _scanner.OnScan(barcode, type);
                 }
                 else
                 {
-                    Log.Write(LR.GetLog($"N5S ошибка при получении штрихкода: {error}"), Log.LogType.Error);
+                    Log.Write(LR.GetLog($"N5S ошибка при получении штрихкода: {state}"), Log.LogType.Error);
                 }
             }
         }
