@@ -156,10 +156,10 @@ namespace Alnotor.Warehouse.Compact.CallanexN5S
             broadcastIntent.PutExtra("EXTRA_SCAN_MODE", 3);
             context.SendBroadcast(broadcastIntent);
 
-            // Set continuous scanning mode by function ScannerManager#SetScanMode
+            // Set the key-hold scanning mode by function ScannerManager#SetScanMode
             // this method need enough time to complete(atleast 300ms)
             Thread.Sleep(500);
-            manager.SetScanMode(3);
+            manager.SetScanMode(ScannerManager.ScanKeyHoldMode);
 
             // Turn on facilitate settings
             PutBarcodeParameterSetting("UCCEAN128", "Enable", "1");
@@ -299,10 +299,10 @@ namespace Alnotor.Warehouse.Compact.CallanexN5S
         {
             switch (value)
             {
-                case 6: return BarcodeType.Ean13;
-                case 5: return BarcodeType.Ean8;
-                case 26: return BarcodeType.GS1_128;
-                case 1: return BarcodeType.Code128;
+                case ScannerManager.CodebarTypeEan13: return BarcodeType.Ean13;
+                case ScannerManager.CodebarTypeEan8: return BarcodeType.Ean8;
+                case ScannerManager.CodebarTypeGs1128: return BarcodeType.GS1_128;
+                case ScannerManager.CodebarTypeCode128: return BarcodeType.Code128;
                 default: return (BarcodeType)(-1);
             }
         }
