@@ -21,11 +21,11 @@ namespace Java.Interop {
 
 		static Type Lookup (string[] mappings, string javaType)
 		{
-			string t = TypeManager.LookupTypeMapping (mappings, javaType);
+			string managedType = TypeManager.LookupTypeMapping (mappings, javaType);
 			// An unlisted class yields null rather than throwing.
-			if (t == null)
+			if (managedType == null)
 				return null;
-			return Type.GetType (t);
+			return Type.GetType (managedType);
 		}
 
 		static Type lookup_com_lanveren_decoder_package (string klass)

@@ -82,7 +82,7 @@ namespace Com.Lanveren.Industry.Services {
 		static IntPtr id_getAnimationIndex;
 		static IntPtr id_setAnimationIndex_I;
 		/// <summary>
-		/// This is an int property on the Java side. The shown code puts no range on the index and
+		/// This is an int property on the Java side. The binding puts no range on the index and
 		/// passes it through unchanged.
 		/// </summary>
 		public override unsafe int AnimationIndex {

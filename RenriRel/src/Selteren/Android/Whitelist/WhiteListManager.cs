@@ -206,7 +206,7 @@ namespace Com.Selteren.Android.Whitelist
 
         static IntPtr WIHITE_LIST_MODE_jfieldId;
 
-        // Metadata.xml XPath field reference: path="/api/package[@name='com.selteren.android.whitelist']/class[@name='WhiteListManager']/method[@name='getCheckMode' and count(parameter)=0]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.selteren.android.whitelist']/class[@name='WhiteListManager']/method[@name='getCheckMode' and count(parameter)=0]"
         public virtual int CheckMode
         {
             [Register("getCheckMode", "()I", "GetGetCheckModeHandler")]
@@ -254,7 +254,7 @@ namespace Com.Selteren.Android.Whitelist
 #pragma warning restore 0169
 
         static IntPtr id_getCheckMode;
-        // Metadata.xml XPath field reference: path="/api/package[@name='com.selteren.android.whitelist']/class[@name='WhiteListManager']/method[@name='getInstance' and count(parameter)=0]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.selteren.android.whitelist']/class[@name='WhiteListManager']/method[@name='getInstance' and count(parameter)=0]"
         public static global::Com.Selteren.Android.Whitelist.WhiteListManager Instance
         {
             [Register("getInstance", "()Lcom/selteren/android/whitelist/WhiteListManager;", "GetGetInstanceHandler")]
@@ -270,7 +270,7 @@ namespace Com.Selteren.Android.Whitelist
         }
 
         static IntPtr id_getInstance;
-        // Metadata.xml XPath field reference: path="/api/package[@name='com.selteren.android.whitelist']/class[@name='WhiteListManager']/method[@name='getSignatureList' and count(parameter)=0]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.selteren.android.whitelist']/class[@name='WhiteListManager']/method[@name='getSignatureList' and count(parameter)=0]"
         public virtual global::System.Collections.Generic.IList<global::Com.Selteren.Android.Whitelist.SignatureInfo> SignatureList
         {
             [Register("getSignatureList", "()Ljava/util/List;", "GetGetSignatureListHandler")]
