@@ -2,14 +2,13 @@ using System;
 using System.Collections.Generic;
 using Android.Runtime;
 using Java.Lang;
-using Com.Selteren.Android.Scan;
 
 namespace Com.Selteren.Android.Scan {
 	/// <summary>
 	/// A wrapper class for NLAPI, responsible for timely adjusting scan head settings.
 	/// <para>
-	/// For detailed description of the settings, please refer to 
-	/// NLScanner2ScannerEngineAPI 文档for details.
+	/// For a detailed description of the settings, please refer to the
+	/// NLScanner2ScannerEngineAPI document.
 	/// </para>
 	/// </summary>
 	[global::Android.Runtime.Register ("com/selteren/android/scan/ScanManager", DoNotGenerateAcw=true)]
@@ -1027,7 +1026,7 @@ namespace Com.Selteren.Android.Scan {
 				id_setSubResutLimits_arrayI = JNIEnv.GetMethodID (class_ref, "setSubResutLimits", "([I)Z");
 			// NewArray copies the managed ints into a new Java int[] and returns a local reference
 			// to it.
-			IntPtr native_limits = JNIEnv.NewArray ((Array)limits);
+			IntPtr native_limits = JNIEnv.NewArray (limits);
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_limits);
@@ -1040,7 +1039,7 @@ namespace Com.Selteren.Android.Scan {
 				// Java made to the elements reach the caller's array. The copy back and the delete
 				// of the local reference both run only when limits is non-null.
 				if (limits != null) {
-					JNIEnv.CopyArray (native_limits, (Array)limits); JNIEnv.DeleteLocalRef (native_limits);
+					JNIEnv.CopyArray (native_limits, limits); JNIEnv.DeleteLocalRef (native_limits);
 				}
 			}
 		}

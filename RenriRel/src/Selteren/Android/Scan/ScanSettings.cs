@@ -834,7 +834,7 @@ namespace Com.Selteren.Android.Scan {
 		public class DataFormatRuntime : global::Java.Lang.Object {
 			internal static IntPtr java_class_handle;
 			/// <summary>
-			/// The 'new' hides the outer ScanSettings.class_ref, so members of this nested type
+			/// This class_ref hides the outer ScanSettings.class_ref, so members of this nested type
 			/// resolve IDs against the nested Java class and not the outer one.
 			/// </summary>
 			internal new static IntPtr class_ref {
