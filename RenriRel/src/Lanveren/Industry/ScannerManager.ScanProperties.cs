@@ -589,14 +589,14 @@ namespace Com.Lanveren.Industry
 		}
 
 		/// <summary>
-		/// native_suffix is owned by Java and read without transfer. Its text becomes the new
+		/// native_prefix is owned by Java and read without transfer. Its text becomes the new
 		/// ScanPrefix value.
 		/// </summary>
-		static void n_SetScanPrefix_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_suffix)
+		static void n_SetScanPrefix_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_prefix)
 		{
 			Com.Lanveren.Industry.ScannerManager __this = global::Java.Lang.Object.GetObject<Com.Lanveren.Industry.ScannerManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string suffix = JNIEnv.GetString (native_suffix, JniHandleOwnership.DoNotTransfer);
-			__this.ScanPrefix = suffix;
+			string prefix = JNIEnv.GetString (native_prefix, JniHandleOwnership.DoNotTransfer);
+			__this.ScanPrefix = prefix;
 		}
 #pragma warning restore 0169
 
@@ -620,16 +620,16 @@ namespace Com.Lanveren.Industry
 					id_setScanPrefix_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setScanPrefix", "(Ljava/lang/String;)V");
 				// This local reference is released after the Java call returns, even if the call
 				// throws.
-				IntPtr native_suffix = JNIEnv.NewString (value);
+				IntPtr native_prefix = JNIEnv.NewString (value);
 				try {
 					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (native_suffix);
+					__args [0] = new JValue (native_prefix);
 					if (((object) this).GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (Handle, id_setScanPrefix_Ljava_lang_String_, __args);
 					else
 						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScanPrefix", "(Ljava/lang/String;)V"), __args);
 				} finally {
-					JNIEnv.DeleteLocalRef (native_suffix);
+					JNIEnv.DeleteLocalRef (native_prefix);
 				}
 			}
 		}

@@ -191,9 +191,9 @@ namespace Com.Lanveren.Industry
             /// </summary>
             public IScannerStatusListenerInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
             {
-                IntPtr jobjectRef = JNIEnv.GetObjectClass (Handle);
-                class_ref = JNIEnv.NewGlobalRef (jobjectRef);
-                JNIEnv.DeleteLocalRef (jobjectRef);
+                IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+                class_ref = JNIEnv.NewGlobalRef (local_ref);
+                JNIEnv.DeleteLocalRef (local_ref);
             }
 
             /// <summary>
@@ -404,9 +404,9 @@ namespace Com.Lanveren.Industry
             /// </summary>
             public IScannerStatusListenerExInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
             {
-                IntPtr jobjectRef = JNIEnv.GetObjectClass (Handle);
-                class_ref = JNIEnv.NewGlobalRef (jobjectRef);
-                JNIEnv.DeleteLocalRef (jobjectRef);
+                IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+                class_ref = JNIEnv.NewGlobalRef (local_ref);
+                JNIEnv.DeleteLocalRef (local_ref);
             }
 
             protected override IntPtr ThresholdClass {
