@@ -52,10 +52,10 @@ namespace Com.Lanveren.Industry {
                     // nonvirtual against ThresholdClass. A virtual call there would let Java
                     // dispatch back into the managed override, which calls this getter again and
                     // recurses without end.
-                    if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
-                        return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_getScannerEnable);
+                    if (GetType () == ThresholdType)
+                        return JNIEnv.CallBooleanMethod (Handle, id_getScannerEnable);
                     else
-                        return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScannerEnable", "()Z"));                } finally {
+                        return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScannerEnable", "()Z"));                } finally {
                 }
             }
             // The descriptor "(Z)V" means one boolean argument and a void return.
@@ -71,10 +71,10 @@ namespace Com.Lanveren.Industry {
                     // This is the same exact-type test as in the getter. For a managed subclass
                     // the nonvirtual call reaches the Java setter itself rather than bouncing back
                     // through n_SetScannerEnable_Z into the override.
-                    if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
-                        JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setScannerEnable_Z, __args);
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod (Handle, id_setScannerEnable_Z, __args);
                     else
-                        JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScannerEnable", "(Z)V"), __args);                } finally {
+                        JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScannerEnable", "(Z)V"), __args);                } finally {
                 }
             }
         }
@@ -111,10 +111,10 @@ namespace Com.Lanveren.Industry {
                 if (id_getScannerExtra == IntPtr.Zero)
                     id_getScannerExtra = JNIEnv.GetMethodID (class_ref, "getScannerExtra", "()Ljava/lang/String;");
                 try {
-                    if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
-                        return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getScannerExtra), JniHandleOwnership.TransferLocalRef)!;
+                    if (GetType () == ThresholdType)
+                        return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getScannerExtra), JniHandleOwnership.TransferLocalRef)!;
                     else
-                        return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScannerExtra", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef)!;
+                        return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScannerExtra", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef)!;
                 } finally {
                 }
             }
@@ -131,10 +131,10 @@ namespace Com.Lanveren.Industry {
                     // native_value must still be alive at the call.
                     JValue* __args = stackalloc JValue [1];
                     __args [0] = new JValue (native_value);
-                    if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
-                        JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setScannerExtra_Ljava_lang_String_, __args);
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod (Handle, id_setScannerExtra_Ljava_lang_String_, __args);
                     else
-                        JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScannerExtra", "(Ljava/lang/String;)V"), __args);                } finally {
+                        JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScannerExtra", "(Ljava/lang/String;)V"), __args);                } finally {
                     // This deletes the local reference even when the Java call throws. Without it,
                     // every set would leak one local reference, and a long-running loop could
                     // overflow the JNI local reference table.
@@ -164,10 +164,10 @@ namespace Com.Lanveren.Industry {
                 try {
                     // The read-only model string is fetched through the same exact-type dispatch.
                     // The returned local reference is freed by TransferLocalRef.
-                    if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
-                        return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getScannerModel), JniHandleOwnership.TransferLocalRef)!;
+                    if (GetType () == ThresholdType)
+                        return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getScannerModel), JniHandleOwnership.TransferLocalRef)!;
                     else
-                        return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScannerModel", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef)!;
+                        return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScannerModel", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef)!;
                 } finally {
                 }
             }
@@ -200,10 +200,10 @@ namespace Com.Lanveren.Industry {
                 try {
                     // The sound flag uses the same dispatch rule as ScannerEnable, so managed
                     // subclasses do not recurse.
-                    if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
-                        return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_getScannerSoundEnable);
+                    if (GetType () == ThresholdType)
+                        return JNIEnv.CallBooleanMethod (Handle, id_getScannerSoundEnable);
                     else
-                        return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScannerSoundEnable", "()Z"));                } finally {
+                        return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScannerSoundEnable", "()Z"));                } finally {
                 }
             }
             [Register ("setScannerSoundEnable", "(Z)V", "GetSetScannerSoundEnable_ZHandler")]
@@ -214,10 +214,10 @@ namespace Com.Lanveren.Industry {
                     // One stack slot holds the boolean argument for setScannerSoundEnable.
                     JValue* __args = stackalloc JValue [1];
                     __args [0] = new JValue (value);
-                    if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
-                        JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setScannerSoundEnable_Z, __args);
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod (Handle, id_setScannerSoundEnable_Z, __args);
                     else
-                        JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScannerSoundEnable", "(Z)V"), __args);                } finally {
+                        JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScannerSoundEnable", "(Z)V"), __args);                } finally {
                 }
             }
         }
@@ -243,10 +243,10 @@ namespace Com.Lanveren.Industry {
                 try {
                     // The version string is read the same way as the model. GetString takes
                     // ownership of the returned local reference.
-                    if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
-                        return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getScannerVersion), JniHandleOwnership.TransferLocalRef)!;
+                    if (GetType () == ThresholdType)
+                        return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getScannerVersion), JniHandleOwnership.TransferLocalRef)!;
                     else
-                        return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScannerVersion", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef)!;
+                        return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScannerVersion", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef)!;
                 } finally {
                 }
             }
@@ -279,10 +279,10 @@ namespace Com.Lanveren.Industry {
                 try {
                     // The vibrator flag uses the same dispatch rule as ScannerEnable, so managed
                     // subclasses do not recurse.
-                    if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
-                        return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_getScannerVibratorEnable);
+                    if (GetType () == ThresholdType)
+                        return JNIEnv.CallBooleanMethod (Handle, id_getScannerVibratorEnable);
                     else
-                        return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScannerVibratorEnable", "()Z"));                } finally {
+                        return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScannerVibratorEnable", "()Z"));                } finally {
                 }
             }
             [Register ("setScannerVibratorEnable", "(Z)V", "GetSetScannerVibratorEnable_ZHandler")]
@@ -293,10 +293,10 @@ namespace Com.Lanveren.Industry {
                     // One stack slot holds the boolean argument for setScannerVibratorEnable.
                     JValue* __args = stackalloc JValue [1];
                     __args [0] = new JValue (value);
-                    if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
-                        JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setScannerVibratorEnable_Z, __args);
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod (Handle, id_setScannerVibratorEnable_Z, __args);
                     else
-                        JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScannerVibratorEnable", "(Z)V"), __args);                } finally {
+                        JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScannerVibratorEnable", "(Z)V"), __args);                } finally {
                 }
             }
         }
@@ -329,10 +329,10 @@ namespace Com.Lanveren.Industry {
                 // The listener is wrapped as a JValue by its Java handle. A managed implementation
                 // must therefore be a Java.Lang.Object peer for Java to hold it.
                 __args [0] = new JValue (listener);
-                if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
-                    JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addScannerStatusListener_Lcom_lanveren_industry_ScannerManager_IScannerStatusListener_, __args);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_addScannerStatusListener_Lcom_lanveren_industry_ScannerManager_IScannerStatusListener_, __args);
                 else
-                    JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addScannerStatusListener", "(Lcom/lanveren/industry/ScannerManager$IScannerStatusListener;)V"), __args);
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addScannerStatusListener", "(Lcom/lanveren/industry/ScannerManager$IScannerStatusListener;)V"), __args);
             } finally {
             }
         }
@@ -363,10 +363,10 @@ namespace Com.Lanveren.Industry {
                 __args [0] = new JValue (listener);
                 // This uses the same exact-type dispatch as the other members, so an overriding
                 // subclass reaches the Java method directly.
-                if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
-                    JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addScannerStatusListenerEx_Lcom_lanveren_industry_ScannerManager_IScannerStatusListenerEx_, __args);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_addScannerStatusListenerEx_Lcom_lanveren_industry_ScannerManager_IScannerStatusListenerEx_, __args);
                 else
-                    JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addScannerStatusListenerEx", "(Lcom/lanveren/industry/ScannerManager$IScannerStatusListenerEx;)V"), __args);
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addScannerStatusListenerEx", "(Lcom/lanveren/industry/ScannerManager$IScannerStatusListenerEx;)V"), __args);
             } finally {
             }
         }
@@ -399,10 +399,10 @@ namespace Com.Lanveren.Industry {
                 id_cleanUp = JNIEnv.GetMethodID (class_ref, "cleanUp", "()V");
             try {
                 // CleanUp takes no arguments, so no JValue buffer is needed.
-                if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
-                    JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_cleanUp);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_cleanUp);
                 else
-                    JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "cleanUp", "()V"));
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "cleanUp", "()V"));
             } finally {
             }
         }
@@ -429,10 +429,10 @@ namespace Com.Lanveren.Industry {
             try {
                 // The descriptor "()I" makes this an int-returning call, so CallIntMethod must be
                 // used. A different Call variant would read the wrong return type.
-                if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
-                    return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_connectDecoderSRV);
+                if (GetType () == ThresholdType)
+                    return JNIEnv.CallIntMethod (Handle, id_connectDecoderSRV);
                 else
-                    return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "connectDecoderSRV", "()I"));
+                    return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "connectDecoderSRV", "()I"));
             } finally {
             }
         }
@@ -461,10 +461,10 @@ namespace Com.Lanveren.Industry {
                 id_continuousScan = JNIEnv.GetMethodID (class_ref, "continuousScan", "()V");
             try {
                 // ContinuousScan takes no arguments, so no JValue buffer is needed.
-                if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
-                    JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_continuousScan);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_continuousScan);
                 else
-                    JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "continuousScan", "()V"));
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "continuousScan", "()V"));
             } finally {
             }
         }
@@ -489,10 +489,10 @@ namespace Com.Lanveren.Industry {
                 id_continuousShoot = JNIEnv.GetMethodID (class_ref, "continuousShoot", "()I");
             try {
                 // ContinuousShoot shares the int-returning pattern of ConnectDecoderSRV.
-                if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
-                    return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_continuousShoot);
+                if (GetType () == ThresholdType)
+                    return JNIEnv.CallIntMethod (Handle, id_continuousShoot);
                 else
-                    return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "continuousShoot", "()I"));
+                    return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "continuousShoot", "()I"));
             } finally {
             }
         }
@@ -518,10 +518,10 @@ namespace Com.Lanveren.Industry {
                 id_disconnectDecoderSRV = JNIEnv.GetMethodID (class_ref, "disconnectDecoderSRV", "()I");
             try {
                 // DisconnectDecoderSRV follows the same dispatch pattern as ConnectDecoderSRV.
-                if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
-                    return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_disconnectDecoderSRV);
+                if (GetType () == ThresholdType)
+                    return JNIEnv.CallIntMethod (Handle, id_disconnectDecoderSRV);
                 else
-                    return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "disconnectDecoderSRV", "()I"));
+                    return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "disconnectDecoderSRV", "()I"));
             } finally {
             }
         }
@@ -552,10 +552,10 @@ namespace Com.Lanveren.Industry {
                 // The key event is passed by its Java handle. The Java side receives the same
                 // android.view.KeyEvent object, not a copy made here.
                 __args [0] = new JValue (keyEvent);
-                if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
-                    JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_dispatchScanKeyEvent_Landroid_view_KeyEvent_, __args);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_dispatchScanKeyEvent_Landroid_view_KeyEvent_, __args);
                 else
-                    JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "dispatchScanKeyEvent", "(Landroid/view/KeyEvent;)V"), __args);
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "dispatchScanKeyEvent", "(Landroid/view/KeyEvent;)V"), __args);
             } finally {
             }
         }

@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Com.Lanveren.Industry;
 
 namespace Com.Lanveren.Industry {
 	public partial class ScannerManager : global::Java.Lang.Object {
