@@ -318,7 +318,7 @@ namespace Com.Lanveren.Industry
 		}
 
 		/// <summary>
-		/// The Java boolean result is marshalled to a C# bool by the wrapper created in
+		/// The C# bool result is marshalled to a Java boolean by the wrapper created in
 		/// GetGetScanEnableHandler.
 		/// </summary>
 		static bool n_GetScanEnable (IntPtr jnienv, IntPtr native__this)

@@ -105,9 +105,6 @@ namespace Com.Lanveren.Industry {
 		{
 			if (id_setPersistConfig_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
 				id_setPersistConfig_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPersistConfig", "(Ljava/lang/String;Ljava/lang/String;)V");
-			// Both Java strings are created before the try, so the finally block can always
-			// release them. If a second NewString were added inside the try, a failure there would
-			// leak the first reference.
 			IntPtr native_key = JNIEnv.NewString (key);
 			IntPtr native_value = JNIEnv.NewString (value);
 			try {

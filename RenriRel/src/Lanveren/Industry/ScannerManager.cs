@@ -47,8 +47,7 @@ namespace Com.Lanveren.Industry {
 		/// delegate used when Java calls into a managed override, and the id_ field holds the JNI
 		/// method ID. Both start empty and are filled on first use. The suffix encodes the Java
 		/// parameter types: _I is int, _Z is boolean, _J is long, _Ljava_lang_String_ is String,
-		/// and arrayB is byte[]. A setter and its getter must keep matching suffixes, or the lookup
-		/// will resolve a different overload.
+		/// and arrayB is byte[].
 		/// </summary>
 		static Delegate cb_getAccurateScan;
 		static Delegate cb_setAccurateScan_I;
